@@ -1,0 +1,8 @@
+using System.Web.UI;
+
+namespace IXRARIO.WEB
+{
+    public partial class SiteMaster : MasterPage
+    {
+    }
+}

@@ -1,0 +1,13 @@
+#!/bin/bash
+# Builds and runs the tests against the started site: a fresh test database with tests/seed.sql,
+# the site started by start.sh, then stopped again.
+set -e
+ROOT=$(cd "$(dirname "$0")" && pwd)
+export PG_DATABASE=ixrario_test
+"$ROOT/start.sh" stop
+su postgres -c "psql -q -c 'DROP DATABASE IF EXISTS $PG_DATABASE'" 2>/dev/null || true
+"$ROOT/start.sh"
+trap '"$ROOT/start.sh" stop' EXIT
+PG_PORT=$(pg_lsclusters -h | head -1 | awk '{print $3}')
+PGPASSWORD=ixrario psql -h 127.0.0.1 -p "$PG_PORT" -U ixrario -d $PG_DATABASE -q -v ON_ERROR_STOP=1 -f "$ROOT/tests/seed.sql"
+dotnet test "$ROOT/tests/IXRARIO.WEB.Tests.csproj" -nologo
