@@ -30,4 +30,82 @@ public class ComplainEnrollTests
         Assert.Equal("Customer information not found", page.Message);
         Assert.Equal("", page.Value("txtCustomerName"));
     }
+
+    static async Task<WebForm> InvoiceFound()
+    {
+        var page = await WebForm.Open(Path);
+        await page.Set("txtMobile", "01711000001").PostBack("btnFindCustomer");
+        await page.Set("txtInvoice", "INV-1001").PostBack("btnFindInvoice");
+        return page;
+    }
+
+    [Fact]
+    public async Task FindInvoiceListsItsLines()
+    {
+        var page = await InvoiceFound();
+        Assert.Equal("2026-11-20", page.Value("txtInvoiceDate"));
+        Assert.Contains("Samsung Refrigerator", page.Html);
+        Assert.Contains("Voltage Stabilizer", page.Html);
+
+        await page.Set("txtInvoice", "").PostBack("btnFindInvoice");
+        Assert.Equal("Customer mobile or invoice no empty", page.Message);
+    }
+
+    [Fact]
+    public async Task SaveComplaint()
+    {
+        var page = await InvoiceFound();
+        await page.ClickImage("gvInvoice$ctl02$btnSelect");
+        Assert.Equal("Samsung Refrigerator", page.Value("txtProductName"));
+        Assert.Equal("RT38K", page.Value("txtProductModel"));
+        Assert.Equal("1", page.Value("txtQuantity"));
+        Assert.Equal("45000.00", page.Value("txtNetPrice"));
+
+        string today = DateTime.Today.ToString("yyyy-MM-dd");
+        page.Set("txtComplainDate", today).Set("txtStartDate", today).Set("txtEndDate", today);
+        await page.Click("btnSave");
+        Assert.Equal("Please enter problem information", page.Message);
+
+        await page.Set("txtProblem", "Not cooling").Click("btnSave");
+        Assert.Equal("Information Save Successfully", page.Message);
+        Assert.Contains("Not cooling", page.Html);
+        Assert.Contains(">admin<", page.Html);
+        Assert.Equal("", page.Value("txtCustomerName"));
+    }
+
+    [Fact]
+    public async Task SearchByComplainNoOrMobile()
+    {
+        var page = await WebForm.Open(Path);
+        page.Set("txtStartDate", "2026-12-01").Set("txtEndDate", "2026-12-01");
+        await page.Set("txtSearch", "55500002").PostBack("btnSearch");
+        Assert.Contains("No picture", page.Html);
+        Assert.DoesNotContain("No output", page.Html);
+        Assert.Contains("Total complain : 1", page.Html);
+
+        await page.Set("txtSearch", "01711000001").PostBack("btnSearch");
+        Assert.Contains("No output", page.Html);
+        Assert.DoesNotContain("No picture", page.Html);
+
+        page.Set("txtStartDate", "2026-12-02").Set("txtEndDate", "2026-12-03");
+        await page.PostBack("btnSearch");
+        Assert.Contains("No Complain Found", page.Html);
+    }
+
+    [Fact]
+    public async Task ChooseSolvedComplaintAndUpdate()
+    {
+        var page = await WebForm.Open(Path);
+        page.Set("txtStartDate", "2026-12-01").Set("txtEndDate", "2026-12-01");
+        await page.Set("txtSearch", "55500001").PostBack("btnSearch");
+        await page.ClickImage("gvList$ctl02$btnChoice");
+        Assert.True(page.Has("btnUpdate"));
+        Assert.False(page.Has("btnSave"));
+        Assert.Equal("Voltage Stabilizer", page.Value("txtProductName"));
+
+        await page.Set("txtProblem", "Output relay burnt").Set("txtSolution", "Relay replaced").Click("btnUpdate");
+        Assert.Equal("Information Update Successfully", page.Message);
+        Assert.Contains("Output relay burnt", page.Html);
+        Assert.True(page.Has("btnSave"));
+    }
 }

@@ -2,3 +2,15 @@
 INSERT INTO Customer (CustomerId, Name, Mobile, Address) VALUES
     (1, 'Karim Ahmed', '01711000001', 'House 4, Dhanmondi'),
     (2, 'Rahima Begum', '01811000002', 'Road 9, Uttara');
+INSERT INTO Branch (ID, BranchName) VALUES (2, 'Gulshan Outlet'), (3, 'Mirpur Outlet');
+INSERT INTO SalesInvoice (ID, InvoiceNo, InvoiceDate, CustomerId, BranchId, BillAmount, PaidAmount) VALUES
+    (1, 'INV-1001', '20-11-2026', 1, 2, 47500, 15000),
+    (2, 'INV-1002', '25-11-2026', 2, 3, 12000, 12000);
+INSERT INTO SalesInvoiceDetail (InvoiceId, ProductName, ModelNo, SaleQty, Price) VALUES
+    (1, 'Samsung Refrigerator', 'RT38K', 1, 45000),
+    (1, 'Voltage Stabilizer', 'VS1000', 1, 2500),
+    (2, 'Walton Television', 'W32D', 1, 12000);
+INSERT INTO Complain (ComplainNo, ComplainDate, CustomerId, BranchId, Invoice, InvoiceDate, ProductName, ModelNo,
+    SaleQty, Price, Status, Problem, Solution, CreateBy) VALUES
+    ('55500001', '01-12-2026', 1, 2, 'INV-1001', '20-11-2026', 'Voltage Stabilizer', 'VS1000', 1, 2500, '0', 'No output', '', 1),
+    ('55500002', '01-12-2026', 2, 3, 'INV-1002', '25-11-2026', 'Walton Television', 'W32D', 1, 12000, '1', 'No picture', '', 1);

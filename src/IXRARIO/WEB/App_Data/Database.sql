@@ -22,6 +22,45 @@ CREATE TABLE IF NOT EXISTS Customer (
     Address varchar(200)
 );
 
+CREATE TABLE IF NOT EXISTS SalesInvoice (
+    ID serial PRIMARY KEY,
+    InvoiceNo varchar(20) NOT NULL UNIQUE,
+    InvoiceDate date NOT NULL,
+    CustomerId int NOT NULL REFERENCES Customer(CustomerId),
+    BranchId int NOT NULL REFERENCES Branch(ID),
+    BillAmount numeric(18,2) NOT NULL DEFAULT 0,
+    PaidAmount numeric(18,2) NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS SalesInvoiceDetail (
+    ID serial PRIMARY KEY,
+    InvoiceId int NOT NULL REFERENCES SalesInvoice(ID),
+    ProductName varchar(200) NOT NULL,
+    ModelNo varchar(20),
+    SaleQty int NOT NULL,
+    Price numeric(18,2) NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS Complain (
+    ID serial PRIMARY KEY,
+    ComplainNo varchar(20) NOT NULL,
+    ComplainDate date NOT NULL,
+    CustomerId int NOT NULL REFERENCES Customer(CustomerId),
+    BranchId int REFERENCES Branch(ID),
+    Invoice varchar(20),
+    InvoiceDate date,
+    ProductName varchar(200),
+    ModelNo varchar(20),
+    SaleQty int,
+    Price numeric(18,2),
+    Status varchar(2) NOT NULL,
+    CRemarks varchar(400),
+    Problem varchar(400),
+    Solution varchar(400),
+    CreateBy int REFERENCES Users(ID),
+    CreateDate timestamp NOT NULL DEFAULT now()
+);
+
 INSERT INTO Branch (ID, BranchName) VALUES (1, 'Head Office') ON CONFLICT DO NOTHING;
 INSERT INTO Users (ID, UserName, BranchId) VALUES (1, 'admin', 1) ON CONFLICT DO NOTHING;
 SELECT setval('branch_id_seq', GREATEST((SELECT max(ID) FROM Branch), 1));
@@ -33,4 +72,51 @@ RETURNS TABLE ("CustomerId" int, "Name" varchar, "Address" varchar, "Mobile" var
 BEGIN
     RETURN QUERY EXECUTE 'SELECT C.CustomerId, C.Name, C.Address, C.Mobile FROM Customer C '
         || COALESCE(sql, '') || ' ORDER BY C.CustomerId';
+END $$ LANGUAGE plpgsql;
+
+-- ComplainEnroll: the lines of a customer's invoice
+CREATE OR REPLACE FUNCTION SP_COMPLAINSELECTINVOICE(sql text DEFAULT '')
+RETURNS TABLE ("InvoiceDate" text, "ProductName" varchar, "ModelNo" varchar, "SaleQty" int, "Price" numeric) AS $$
+BEGIN
+    RETURN QUERY EXECUTE 'SELECT to_char(S.InvoiceDate, ''YYYY-MM-DD''), D.ProductName, D.ModelNo, D.SaleQty, D.Price
+        FROM SalesInvoice S JOIN SalesInvoiceDetail D ON D.InvoiceId = S.ID ' || COALESCE(sql, '') || ' ORDER BY D.ID';
+END $$ LANGUAGE plpgsql;
+
+-- ComplainEnroll: save a new complaint (no @ID; its branch is its invoice's), or update one (@ID)
+CREATE OR REPLACE FUNCTION SP_COMPUPDATE(ComplainNo varchar DEFAULT NULL, ComplainDate date DEFAULT NULL,
+    CustomerId varchar DEFAULT NULL, Invoice varchar DEFAULT NULL, InvoiceDate date DEFAULT NULL,
+    ProductName varchar DEFAULT NULL, ModelNo varchar DEFAULT NULL, SaleQty numeric DEFAULT NULL,
+    Price numeric DEFAULT NULL, Status varchar DEFAULT NULL, CRemarks varchar DEFAULT NULL,
+    Problem varchar DEFAULT NULL, Solution varchar DEFAULT NULL, CreateBy int DEFAULT NULL, ID varchar DEFAULT NULL)
+RETURNS void AS $$
+#variable_conflict use_variable
+BEGIN
+    IF ID IS NULL THEN
+        INSERT INTO Complain (ComplainNo, ComplainDate, CustomerId, BranchId, Invoice, InvoiceDate, ProductName,
+            ModelNo, SaleQty, Price, Status, CRemarks, Problem, Solution, CreateBy)
+        VALUES (ComplainNo, ComplainDate, CustomerId::int,
+            (SELECT S.BranchId FROM SalesInvoice S WHERE S.InvoiceNo = Invoice), Invoice, InvoiceDate,
+            ProductName, ModelNo, SaleQty, Price, Status, CRemarks, Problem, Solution, CreateBy);
+    ELSE
+        UPDATE Complain C SET ProductName = ProductName, ModelNo = ModelNo, SaleQty = SaleQty, Price = Price,
+            Status = Status, CRemarks = CRemarks, Problem = Problem, Solution = Solution
+        WHERE C.ID = ID::int;
+    END IF;
+END $$ LANGUAGE plpgsql;
+
+-- ComplainEnroll: complaints for the fragment List() builds (it starts with " and c.ComplainDate ...")
+CREATE OR REPLACE FUNCTION SP_COMPLAINLIST(sql text DEFAULT '')
+RETURNS TABLE ("ID" int, "BranchName" varchar, "ComplainNo" varchar, "ComplainDate" text, "Name" varchar,
+    "Mobile" varchar, "Invoice" varchar, "ProductDetail" varchar, "Price" numeric, "Problem" varchar,
+    "CreateBy" varchar, "CmpStatus" varchar, "Status" text, "CustomerId" int, "Address" varchar,
+    "InvoiceDate" text, "ProductModel" varchar, "Quantity" int, "Solution" varchar) AS $$
+BEGIN
+    RETURN QUERY EXECUTE 'SELECT c.ID, B.BranchName, c.ComplainNo, to_char(c.ComplainDate, ''DD/MM/YYYY''), K.Name,
+            K.Mobile, c.Invoice, c.ProductName, c.Price, c.Problem, U.UserName, c.Status,
+            CASE c.Status WHEN ''1'' THEN ''Complain Received'' WHEN ''2'' THEN ''Complain Send To Vendor''
+                ELSE ''Complain Solved'' END,
+            c.CustomerId, K.Address, to_char(c.InvoiceDate, ''DD/MM/YYYY''), c.ModelNo, c.SaleQty, c.Solution
+        FROM Complain c JOIN Customer K ON K.CustomerId = c.CustomerId
+            LEFT JOIN Branch B ON B.ID = c.BranchId LEFT JOIN Users U ON U.ID = c.CreateBy
+        WHERE 1 = 1 ' || COALESCE(sql, '') || ' ORDER BY c.ID DESC';
 END $$ LANGUAGE plpgsql;

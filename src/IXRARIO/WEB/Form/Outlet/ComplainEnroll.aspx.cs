@@ -130,6 +130,8 @@ namespace IXRARIO.WEB.Form.Outlet
                 txtProductModel.Text = ProductModel;
                 txtQuantity.Text = SaleID;
             txtNetPrice.Text = lblPrice.Text;
+                btnUpdate.Visible = true;
+                btnSave.Visible = false;
             }
             else
             {
