@@ -9,5 +9,5 @@ su postgres -c "psql -q -c 'DROP DATABASE IF EXISTS $PG_DATABASE'" 2>/dev/null |
 "$ROOT/start.sh"
 trap '"$ROOT/start.sh" stop' EXIT
 PG_PORT=$(pg_lsclusters -h | head -1 | awk '{print $3}')
-PGPASSWORD=ixrario psql -h 127.0.0.1 -p "$PG_PORT" -U ixrario -d $PG_DATABASE -q -v ON_ERROR_STOP=1 -f "$ROOT/tests/seed.sql"
+PGPASSWORD=ixrario psql -h 127.0.0.1 -p "$PG_PORT" -U ixrario -d $PG_DATABASE -q -o /dev/null -v ON_ERROR_STOP=1 -f "$ROOT/tests/seed.sql"
 dotnet test "$ROOT/tests/IXRARIO.WEB.Tests.csproj" -nologo

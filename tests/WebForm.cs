@@ -1,6 +1,8 @@
 using System.Net;
 using System.Text.RegularExpressions;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace IXRARIO.WEB.Tests;
 
 // A Web Forms page as a browser uses it: GET, then POST back the form's fields with the button pressed.

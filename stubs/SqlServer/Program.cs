@@ -282,7 +282,6 @@ class TdsSession
         for (int i = 0; i < n; i++)
         {
             var t = reader.GetFieldType(i);
-            string pgType = reader.GetDataTypeName(i);
             w.Int(0); w.UShort(0x01); // user type, nullable
             if (t == typeof(int) || t == typeof(short)) { kinds[i] = 'i'; w.Byte(0x26); w.Byte(4); }
             else if (t == typeof(long)) { kinds[i] = 'l'; w.Byte(0x26); w.Byte(8); }
@@ -295,8 +294,7 @@ class TdsSession
                     if (row[i] is decimal d) scales[i] = Math.Max(scales[i], (decimal.GetBits(d)[3] >> 16) & 0xFF);
                 w.Byte(0x6A); w.Byte(17); w.Byte(38); w.Byte((byte)scales[i]);
             }
-            else if (t == typeof(DateTime) && pgType == "date") { kinds[i] = 'd'; w.Byte(0x28); }
-            else if (t == typeof(DateTime)) { kinds[i] = 't'; w.Byte(0x6F); w.Byte(8); }
+            else if (t == typeof(DateTime) || t == typeof(DateOnly)) { kinds[i] = 't'; w.Byte(0x6F); w.Byte(8); }
             else { kinds[i] = 's'; w.Byte(0xE7); w.UShort(8000); w.Bytes(new byte[] { 0x09, 0x04, 0xD0, 0x00, 0x34 }); }
             w.BVarChar(reader.GetName(i));
         }
@@ -328,15 +326,9 @@ class TdsSession
                             w.Byte(17); w.Byte((byte)(d < 0 ? 0 : 1)); w.Bytes(bytes);
                             break;
                         }
-                    case 'd':
-                        {
-                            int days = (((DateTime)v).Date - DateTime.MinValue).Days;
-                            w.Byte(3); w.Byte((byte)days); w.Byte((byte)(days >> 8)); w.Byte((byte)(days >> 16));
-                            break;
-                        }
                     case 't':
                         {
-                            var dt = (DateTime)v;
+                            var dt = v is DateOnly day ? day.ToDateTime(TimeOnly.MinValue) : (DateTime)v;
                             w.Byte(8); w.Int((dt.Date - new DateTime(1900, 1, 1)).Days);
                             w.Int((int)(dt.TimeOfDay.Ticks * 300 / TimeSpan.TicksPerSecond));
                             break;

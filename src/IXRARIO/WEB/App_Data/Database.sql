@@ -61,6 +61,34 @@ CREATE TABLE IF NOT EXISTS Complain (
     CreateDate timestamp NOT NULL DEFAULT now()
 );
 
+CREATE TABLE IF NOT EXISTS Installment (
+    ID serial PRIMARY KEY,
+    InvoiceId int NOT NULL UNIQUE REFERENCES SalesInvoice(ID),
+    CustomerId int NOT NULL REFERENCES Customer(CustomerId),
+    BranchId int NOT NULL REFERENCES Branch(ID),
+    BillAmount numeric(18,2) NOT NULL,
+    TotalPaidAmount numeric(18,2) NOT NULL,
+    CreditAmount numeric(18,2) NOT NULL,
+    InstallmentSize int NOT NULL,
+    InstallmentAmount numeric(18,2) NOT NULL,
+    InstallmentOpeningDate date NOT NULL,
+    InstallmentMatureDate date NOT NULL,
+    PaidInstallmentNo int NOT NULL DEFAULT 0,
+    Status varchar(20) NOT NULL DEFAULT 'Running',
+    ClosingReason varchar(400),
+    CreateBy int REFERENCES Users(ID),
+    CreateDate timestamp NOT NULL DEFAULT now()
+);
+
+CREATE TABLE IF NOT EXISTS InstallmentPayment (
+    ID serial PRIMARY KEY,
+    InstallmentId int NOT NULL REFERENCES Installment(ID),
+    PaymentDate date NOT NULL,
+    InstallmentAmount numeric(18,2) NOT NULL,
+    CreateBy int REFERENCES Users(ID),
+    CreateDate timestamp NOT NULL DEFAULT now()
+);
+
 INSERT INTO Branch (ID, BranchName) VALUES (1, 'Head Office') ON CONFLICT DO NOTHING;
 INSERT INTO Users (ID, UserName, BranchId) VALUES (1, 'admin', 1) ON CONFLICT DO NOTHING;
 SELECT setval('branch_id_seq', GREATEST((SELECT max(ID) FROM Branch), 1));
@@ -120,3 +148,44 @@ BEGIN
             LEFT JOIN Branch B ON B.ID = c.BranchId LEFT JOIN Users U ON U.ID = c.CreateBy
         WHERE 1 = 1 ' || COALESCE(sql, '') || ' ORDER BY c.ID DESC';
 END $$ LANGUAGE plpgsql;
+
+-- InstallmentCreate: a sale invoice with its customer, branch and credit
+CREATE OR REPLACE FUNCTION SP_INSTALLMENTINVOICE(InvoiceNo varchar)
+RETURNS TABLE ("InvoiceId" int, "CustomerId" int, "Name" varchar, "Mobile" varchar, "BillAmount" numeric,
+    "PaidAmount" numeric, "CreditAmount" numeric, "BranchId" int, "BranchName" varchar, "InvoiceDate" date) AS $$
+    SELECT S.ID, S.CustomerId, C.Name, C.Mobile, S.BillAmount, S.PaidAmount, S.BillAmount - S.PaidAmount,
+        S.BranchId, B.BranchName, S.InvoiceDate
+    FROM SalesInvoice S JOIN Customer C ON C.CustomerId = S.CustomerId JOIN Branch B ON B.ID = S.BranchId
+    WHERE S.InvoiceNo = SP_INSTALLMENTINVOICE.InvoiceNo;
+$$ LANGUAGE sql;
+
+-- InstallmentCreate: store an installment plan; one plan an invoice
+CREATE OR REPLACE FUNCTION SP_INSTALLMENTCREATE(InvoiceId int, CustomerId int, BranchId int, BillAmount numeric,
+    TotalPaidAmount numeric, CreditAmount numeric, InstallmentSize int, InstallmentAmount numeric,
+    InstallmentOpeningDate date, InstallmentMatureDate date, CreateBy int DEFAULT NULL)
+RETURNS void AS $$
+#variable_conflict use_variable
+BEGIN
+    IF EXISTS (SELECT 1 FROM Installment I WHERE I.InvoiceId = InvoiceId) THEN
+        RAISE EXCEPTION 'This invoice already has an installment plan';
+    END IF;
+    INSERT INTO Installment (InvoiceId, CustomerId, BranchId, BillAmount, TotalPaidAmount, CreditAmount,
+        InstallmentSize, InstallmentAmount, InstallmentOpeningDate, InstallmentMatureDate, CreateBy)
+    VALUES (InvoiceId, CustomerId, BranchId, BillAmount, TotalPaidAmount, CreditAmount,
+        InstallmentSize, InstallmentAmount, InstallmentOpeningDate, InstallmentMatureDate, CreateBy);
+END $$ LANGUAGE plpgsql;
+
+-- InstallmentCreate, InstallmentCollection: installment accounts, all or by invoice no or customer mobile
+CREATE OR REPLACE FUNCTION SP_INSTALLMENTLIST(Search varchar DEFAULT '')
+RETURNS TABLE ("ID" int, "CustomerId" int, "BranchName" varchar, "InvoiceNo" varchar, "Name" varchar,
+    "Mobile" varchar, "BillAmount" numeric, "TotalPaidAmount" numeric, "CreditAmount" numeric,
+    "InstallmentSize" int, "InstallmentAmount" numeric, "PaidInstallmentNo" int, "InstallmentOpeningDate" text,
+    "InstallmentMatureDate" text, "Status" varchar) AS $$
+    SELECT I.ID, I.CustomerId, B.BranchName, S.InvoiceNo, C.Name, C.Mobile, I.BillAmount, I.TotalPaidAmount,
+        I.CreditAmount, I.InstallmentSize, I.InstallmentAmount, I.PaidInstallmentNo,
+        to_char(I.InstallmentOpeningDate, 'DD/MM/YYYY'), to_char(I.InstallmentMatureDate, 'DD/MM/YYYY'), I.Status
+    FROM Installment I JOIN SalesInvoice S ON S.ID = I.InvoiceId JOIN Customer C ON C.CustomerId = I.CustomerId
+        JOIN Branch B ON B.ID = I.BranchId
+    WHERE COALESCE(Search, '') = '' OR S.InvoiceNo = Search OR C.Mobile = Search
+    ORDER BY I.ID DESC;
+$$ LANGUAGE sql;
