@@ -70,7 +70,8 @@ public class InstallmentCreateTests
         var page = await WebForm.Open(Path);
         await page.Set("txtSearch", "01811000002").PostBack("btnSearch");
         Assert.Contains("INV-1003", page.Html);
-        Assert.Contains("Total installment : 1", page.Html);
+        Assert.Contains("INV-1005", page.Html);
+        Assert.DoesNotContain("INV-1004", page.Html);
         await page.Set("txtSearch", "01999999999").PostBack("btnSearch");
         Assert.Contains("No Data Found", page.Html);
     }

@@ -16,10 +16,12 @@ INSERT INTO Complain (ComplainNo, ComplainDate, CustomerId, BranchId, Invoice, I
     ('55500002', '01-12-2026', 2, 3, 'INV-1002', '25-11-2026', 'Walton Television', 'W32D', 1, 12000, '1', 'No picture', '', 1);
 INSERT INTO SalesInvoice (ID, InvoiceNo, InvoiceDate, CustomerId, BranchId, BillAmount, PaidAmount) VALUES
     (3, 'INV-1003', '28-11-2026', 2, 2, 30000, 6000),
-    (4, 'INV-1004', '29-11-2026', 1, 3, 24000, 4000);
+    (4, 'INV-1004', '29-11-2026', 1, 3, 24000, 4000),
+    (5, 'INV-1005', '30-11-2026', 2, 3, 18000, 6000);
 INSERT INTO Installment (ID, InvoiceId, CustomerId, BranchId, BillAmount, TotalPaidAmount, CreditAmount,
     InstallmentSize, InstallmentAmount, InstallmentOpeningDate, InstallmentMatureDate, PaidInstallmentNo, CreateBy) VALUES
-    (1, 3, 2, 2, 30000, 10000, 24000, 6, 4000, '28-11-2026', '28-05-2027', 1, 1);
+    (1, 3, 2, 2, 30000, 10000, 24000, 6, 4000, '28-11-2026', '28-05-2027', 1, 1),
+    (2, 5, 2, 3, 18000, 6000, 12000, 4, 3000, '30-11-2026', '30-03-2027', 0, 1);
 INSERT INTO InstallmentPayment (InstallmentId, PaymentDate, InstallmentAmount, CreateBy) VALUES
     (1, '05-12-2026', 4000, 1);
-SELECT setval('installment_id_seq', 1);
+SELECT setval('installment_id_seq', 2);

@@ -189,3 +189,30 @@ RETURNS TABLE ("ID" int, "CustomerId" int, "BranchName" varchar, "InvoiceNo" var
     WHERE COALESCE(Search, '') = '' OR S.InvoiceNo = Search OR C.Mobile = Search
     ORDER BY I.ID DESC;
 $$ LANGUAGE sql;
+
+-- InstallmentCollection: the payments of one installment account
+CREATE OR REPLACE FUNCTION SP_INSTALLMENTPAYMENT(InstallmentId int)
+RETURNS TABLE ("CreateDate" timestamp, "CreateBy" varchar, "PaymentDate" date, "InstallmentAmount" numeric) AS $$
+    SELECT P.CreateDate, U.UserName, P.PaymentDate, P.InstallmentAmount
+    FROM InstallmentPayment P LEFT JOIN Users U ON U.ID = P.CreateBy
+    WHERE P.InstallmentId = SP_INSTALLMENTPAYMENT.InstallmentId
+    ORDER BY P.ID;
+$$ LANGUAGE sql;
+
+-- InstallmentCollection: record a collection, and close the account when a closing reason is given
+CREATE OR REPLACE FUNCTION SP_INSTALLMENTCOLLECTION(ID int, PaymentDate date, InstallmentAmount numeric,
+    ClosingReason varchar DEFAULT NULL, CreateBy int DEFAULT NULL)
+RETURNS void AS $$
+#variable_conflict use_variable
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM Installment I WHERE I.ID = ID AND I.Status = 'Running') THEN
+        RAISE EXCEPTION 'This installment account is closed';
+    END IF;
+    INSERT INTO InstallmentPayment (InstallmentId, PaymentDate, InstallmentAmount, CreateBy)
+    VALUES (ID, PaymentDate, InstallmentAmount, CreateBy);
+    UPDATE Installment I SET TotalPaidAmount = I.TotalPaidAmount + InstallmentAmount,
+        PaidInstallmentNo = I.PaidInstallmentNo + 1,
+        Status = CASE WHEN ClosingReason IS NULL THEN I.Status ELSE 'Closed' END,
+        ClosingReason = COALESCE(ClosingReason, I.ClosingReason)
+    WHERE I.ID = ID;
+END $$ LANGUAGE plpgsql;
