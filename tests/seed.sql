@@ -25,3 +25,11 @@ INSERT INTO Installment (ID, InvoiceId, CustomerId, BranchId, BillAmount, TotalP
 INSERT INTO InstallmentPayment (InstallmentId, PaymentDate, InstallmentAmount, CreateBy) VALUES
     (1, '05-12-2026', 4000, 1);
 SELECT setval('installment_id_seq', 2);
+INSERT INTO Product (ID, ProductName, Brand, GroupName, ModelNo, BarCode, ProductCode, CPU) VALUES
+    (1, 'LED Television 32 inch', 'Walton', 'Television', 'W32D', '8901000000011', 'TV-032', 18500),
+    (2, 'Ceiling Fan 56 inch', 'Vision', 'Fan', 'CF56', '8901000000028', 'FN-056', 3250.50),
+    (3, 'Rice Cooker 1.8 L', 'Miyako', 'Kitchen', 'RC18', '8901000000035', 'KT-018', 2100);
+INSERT INTO BranchStock (BranchId, ProductId, Quantity) VALUES
+    (1, 1, 10), (1, 2, 20), (1, 3, 5),
+    (2, 1, 6), (2, 2, 8), (2, 3, 4),
+    (3, 1, 3), (3, 2, 12);

@@ -89,6 +89,41 @@ CREATE TABLE IF NOT EXISTS InstallmentPayment (
     CreateDate timestamp NOT NULL DEFAULT now()
 );
 
+CREATE TABLE IF NOT EXISTS Product (
+    ID serial PRIMARY KEY,
+    ProductName varchar(200) NOT NULL,
+    Brand varchar(100),
+    GroupName varchar(100),
+    ModelNo varchar(50),
+    BarCode varchar(50),
+    ProductCode varchar(50),
+    CPU numeric(18,2) NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS BranchStock (
+    BranchId int NOT NULL REFERENCES Branch(ID),
+    ProductId int NOT NULL REFERENCES Product(ID),
+    Quantity int NOT NULL DEFAULT 0,
+    PRIMARY KEY (BranchId, ProductId)
+);
+
+CREATE TABLE IF NOT EXISTS OutletReturn (
+    ID serial PRIMARY KEY,
+    BranchId int NOT NULL REFERENCES Branch(ID),
+    ReturnDate date NOT NULL,
+    Narration varchar(400),
+    CreateBy int REFERENCES Users(ID),
+    CreateDate timestamp NOT NULL DEFAULT now()
+);
+
+CREATE TABLE IF NOT EXISTS OutletReturnDetail (
+    ID serial PRIMARY KEY,
+    ReturnId int NOT NULL REFERENCES OutletReturn(ID),
+    ProductId int NOT NULL REFERENCES Product(ID),
+    Quantity int NOT NULL,
+    CPU numeric(18,2) NOT NULL
+);
+
 INSERT INTO Branch (ID, BranchName) VALUES (1, 'Head Office') ON CONFLICT DO NOTHING;
 INSERT INTO Users (ID, UserName, BranchId) VALUES (1, 'admin', 1) ON CONFLICT DO NOTHING;
 SELECT setval('branch_id_seq', GREATEST((SELECT max(ID) FROM Branch), 1));
@@ -215,4 +250,42 @@ BEGIN
         Status = CASE WHEN ClosingReason IS NULL THEN I.Status ELSE 'Closed' END,
         ClosingReason = COALESCE(ClosingReason, I.ClosingReason)
     WHERE I.ID = ID;
+END $$ LANGUAGE plpgsql;
+
+-- OutletReturn, OutletTransfer: branches
+CREATE OR REPLACE FUNCTION SP_BRANCHLIST()
+RETURNS TABLE ("ID" int, "BranchName" varchar) AS $$
+    SELECT B.ID, B.BranchName FROM Branch B ORDER BY B.BranchName;
+$$ LANGUAGE sql;
+
+-- OutletReturn, OutletTransfer: a product by model no or barcode, with its stock at one branch
+CREATE OR REPLACE FUNCTION SP_PRODUCTSTOCK(Search varchar, BranchId int)
+RETURNS TABLE ("ProductId" int, "ProductName" varchar, "Brand" varchar, "GroupName" varchar, "ModelNo" varchar,
+    "ProductCode" varchar, "StockQty" int, "CPU" numeric) AS $$
+    SELECT P.ID, P.ProductName, P.Brand, P.GroupName, P.ModelNo, P.ProductCode, COALESCE(S.Quantity, 0), P.CPU
+    FROM Product P LEFT JOIN BranchStock S ON S.ProductId = P.ID AND S.BranchId = SP_PRODUCTSTOCK.BranchId
+    WHERE P.ModelNo = Search OR P.BarCode = Search
+    ORDER BY P.ID LIMIT 1;
+$$ LANGUAGE sql;
+
+-- OutletReturn: a return from a branch; its lines follow through SP_OUTLETRETURNDETAIL
+CREATE OR REPLACE FUNCTION SP_OUTLETRETURN(BranchId int, ReturnDate date, Narration varchar DEFAULT NULL,
+    CreateBy int DEFAULT NULL)
+RETURNS int AS $$
+    INSERT INTO OutletReturn (BranchId, ReturnDate, Narration, CreateBy)
+    VALUES (BranchId, ReturnDate, Narration, CreateBy) RETURNING ID;
+$$ LANGUAGE sql;
+
+-- OutletReturn: one line of a return; the quantity leaves the branch's stock
+CREATE OR REPLACE FUNCTION SP_OUTLETRETURNDETAIL(ReturnId int, ProductId int, Quantity int, CPU numeric)
+RETURNS void AS $$
+#variable_conflict use_variable
+BEGIN
+    UPDATE BranchStock S SET Quantity = S.Quantity - Quantity
+    FROM OutletReturn R
+    WHERE R.ID = ReturnId AND S.BranchId = R.BranchId AND S.ProductId = ProductId AND S.Quantity >= Quantity;
+    IF NOT FOUND THEN
+        RAISE EXCEPTION 'Return quantity is above stock';
+    END IF;
+    INSERT INTO OutletReturnDetail (ReturnId, ProductId, Quantity, CPU) VALUES (ReturnId, ProductId, Quantity, CPU);
 END $$ LANGUAGE plpgsql;
