@@ -33,3 +33,14 @@ INSERT INTO BranchStock (BranchId, ProductId, Quantity) VALUES
     (1, 1, 10), (1, 2, 20), (1, 3, 5),
     (2, 1, 6), (2, 2, 8), (2, 3, 4),
     (3, 1, 3), (3, 2, 12);
+INSERT INTO Transfer (ID, ChalanNo, TransferDate, FromBranchId, ToBranchId, Narration, CreateBy) VALUES
+    (1, 'TRF-000001', '02-12-2026', 2, 1, 'Fans for head office', 1),
+    (2, 'TRF-000002', '03-12-2026', 3, 1, 'Televisions', 1),
+    (3, 'TRF-000003', '04-12-2026', 2, 1, 'Mixed', 1);
+INSERT INTO TransferDetail (ID, TransferId, ProductId, Quantity, CPU) VALUES
+    (1, 1, 2, 4, 3250.50),
+    (2, 2, 1, 2, 18500),
+    (3, 3, 1, 1, 18500),
+    (4, 3, 3, 2, 2100);
+SELECT setval('transfer_id_seq', 3);
+SELECT setval('transferdetail_id_seq', 4);

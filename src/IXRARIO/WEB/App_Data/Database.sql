@@ -3,6 +3,7 @@
 -- fragment to their own query. Dates in those fragments are written dd-MM-yyyy, hence DateStyle DMY.
 DO $$ BEGIN EXECUTE 'ALTER DATABASE ' || quote_ident(current_database()) || ' SET DateStyle = ''ISO, DMY'''; END $$;
 SET DateStyle = 'ISO, DMY';
+SET client_min_messages = warning;
 
 CREATE TABLE IF NOT EXISTS Branch (
     ID serial PRIMARY KEY,
@@ -119,6 +120,28 @@ CREATE TABLE IF NOT EXISTS OutletReturn (
 CREATE TABLE IF NOT EXISTS OutletReturnDetail (
     ID serial PRIMARY KEY,
     ReturnId int NOT NULL REFERENCES OutletReturn(ID),
+    ProductId int NOT NULL REFERENCES Product(ID),
+    Quantity int NOT NULL,
+    CPU numeric(18,2) NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS Transfer (
+    ID serial PRIMARY KEY,
+    ChalanNo varchar(20),
+    TransferDate date NOT NULL,
+    FromBranchId int NOT NULL REFERENCES Branch(ID),
+    ToBranchId int NOT NULL REFERENCES Branch(ID),
+    Narration varchar(400),
+    Status varchar(20) NOT NULL DEFAULT 'Pending',
+    CreateBy int REFERENCES Users(ID),
+    CreateDate timestamp NOT NULL DEFAULT now(),
+    ReceiveBy int REFERENCES Users(ID),
+    ReceiveDate timestamp
+);
+
+CREATE TABLE IF NOT EXISTS TransferDetail (
+    ID serial PRIMARY KEY,
+    TransferId int NOT NULL REFERENCES Transfer(ID),
     ProductId int NOT NULL REFERENCES Product(ID),
     Quantity int NOT NULL,
     CPU numeric(18,2) NOT NULL
@@ -252,10 +275,11 @@ BEGIN
     WHERE I.ID = ID;
 END $$ LANGUAGE plpgsql;
 
--- OutletReturn, OutletTransfer: branches
-CREATE OR REPLACE FUNCTION SP_BRANCHLIST()
+-- OutletReturn, OutletTransfer: branches, all or but one
+DROP FUNCTION IF EXISTS SP_BRANCHLIST();
+CREATE OR REPLACE FUNCTION SP_BRANCHLIST(ExceptBranchId int DEFAULT NULL)
 RETURNS TABLE ("ID" int, "BranchName" varchar) AS $$
-    SELECT B.ID, B.BranchName FROM Branch B ORDER BY B.BranchName;
+    SELECT B.ID, B.BranchName FROM Branch B WHERE B.ID IS DISTINCT FROM ExceptBranchId ORDER BY B.BranchName;
 $$ LANGUAGE sql;
 
 -- OutletReturn, OutletTransfer: a product by model no or barcode, with its stock at one branch
@@ -288,4 +312,107 @@ BEGIN
         RAISE EXCEPTION 'Return quantity is above stock';
     END IF;
     INSERT INTO OutletReturnDetail (ReturnId, ProductId, Quantity, CPU) VALUES (ReturnId, ProductId, Quantity, CPU);
+END $$ LANGUAGE plpgsql;
+
+-- OutletTransfer: the signed-in user's branch
+CREATE OR REPLACE FUNCTION SP_USERBRANCH(UserId int)
+RETURNS TABLE ("BranchId" int, "BranchName" varchar) AS $$
+    SELECT U.BranchId, B.BranchName FROM Users U JOIN Branch B ON B.ID = U.BranchId WHERE U.ID = UserId;
+$$ LANGUAGE sql;
+
+-- OutletTransfer: a transfer chalan between branches; its lines follow through SP_TRANSFERDETAIL
+CREATE OR REPLACE FUNCTION SP_TRANSFER(TransferDate date, FromBranchId int, ToBranchId int,
+    Narration varchar DEFAULT NULL, CreateBy int DEFAULT NULL)
+RETURNS int AS $$
+#variable_conflict use_variable
+DECLARE
+    newId int;
+BEGIN
+    INSERT INTO Transfer (TransferDate, FromBranchId, ToBranchId, Narration, CreateBy)
+    VALUES (TransferDate, FromBranchId, ToBranchId, Narration, CreateBy) RETURNING ID INTO newId;
+    UPDATE Transfer T SET ChalanNo = 'TRF-' || to_char(newId, 'FM000000') WHERE T.ID = newId;
+    RETURN newId;
+END $$ LANGUAGE plpgsql;
+
+-- OutletTransfer: one line of a chalan; the quantity leaves the sender's stock
+CREATE OR REPLACE FUNCTION SP_TRANSFERDETAIL(TransferId int, ProductId int, Quantity int, CPU numeric)
+RETURNS void AS $$
+#variable_conflict use_variable
+BEGIN
+    UPDATE BranchStock S SET Quantity = S.Quantity - Quantity
+    FROM Transfer T
+    WHERE T.ID = TransferId AND S.BranchId = T.FromBranchId AND S.ProductId = ProductId AND S.Quantity >= Quantity;
+    IF NOT FOUND THEN
+        RAISE EXCEPTION 'Delivery quantity is above stock';
+    END IF;
+    INSERT INTO TransferDetail (TransferId, ProductId, Quantity, CPU) VALUES (TransferId, ProductId, Quantity, CPU);
+END $$ LANGUAGE plpgsql;
+
+-- OutletTransfer: pending chalans addressed to a branch
+CREATE OR REPLACE FUNCTION SP_TRANSFERPENDING(BranchId int)
+RETURNS TABLE ("TRFID" int, "ChalanNo" varchar, "TransferDate" date, "TrFromBranch" varchar, "TrToBranch" varchar,
+    "TotalItem" bigint, "TotalQty" bigint, "TotalPrice" numeric) AS $$
+    SELECT T.ID, T.ChalanNo, T.TransferDate, F.BranchName, B.BranchName, count(D.ID), COALESCE(sum(D.Quantity), 0),
+        COALESCE(sum(D.Quantity * D.CPU), 0)
+    FROM Transfer T JOIN Branch F ON F.ID = T.FromBranchId JOIN Branch B ON B.ID = T.ToBranchId
+        LEFT JOIN TransferDetail D ON D.TransferId = T.ID
+    WHERE T.ToBranchId = SP_TRANSFERPENDING.BranchId AND T.Status = 'Pending'
+    GROUP BY T.ID, F.BranchName, B.BranchName
+    ORDER BY T.ID;
+$$ LANGUAGE sql;
+
+-- OutletTransfer: the lines of a chalan
+CREATE OR REPLACE FUNCTION SP_TRANSFERDETAILLIST(TransferId int)
+RETURNS TABLE ("ID" int, "GroupName" varchar, "ProductName" varchar, "ModelNo" varchar, "Quantity" int, "CPU" numeric) AS $$
+    SELECT D.ID, P.GroupName, P.ProductName, P.ModelNo, D.Quantity, D.CPU
+    FROM TransferDetail D JOIN Product P ON P.ID = D.ProductId
+    WHERE D.TransferId = SP_TRANSFERDETAILLIST.TransferId
+    ORDER BY D.ID;
+$$ LANGUAGE sql;
+
+-- OutletTransfer: a pending chalan is received (its lines go into the receiver's stock) or declined (back
+-- into the sender's stock)
+CREATE OR REPLACE FUNCTION SP_TRANSFERCLOSE(TransferId int, ReceiveBy int, Received boolean)
+RETURNS void AS $$
+#variable_conflict use_variable
+DECLARE
+    branch int;
+BEGIN
+    UPDATE Transfer T SET Status = CASE WHEN Received THEN 'Received' ELSE 'Declined' END, ReceiveBy = ReceiveBy,
+        ReceiveDate = now()
+    WHERE T.ID = TransferId AND T.Status = 'Pending'
+    RETURNING CASE WHEN Received THEN T.ToBranchId ELSE T.FromBranchId END INTO branch;
+    IF NOT FOUND THEN
+        RAISE EXCEPTION 'This chalan is not pending';
+    END IF;
+    INSERT INTO BranchStock AS S (BranchId, ProductId, Quantity)
+    SELECT branch, D.ProductId, sum(D.Quantity) FROM TransferDetail D WHERE D.TransferId = TransferId GROUP BY D.ProductId
+    ON CONFLICT (BranchId, ProductId) DO UPDATE SET Quantity = S.Quantity + EXCLUDED.Quantity;
+END $$ LANGUAGE plpgsql;
+
+CREATE OR REPLACE FUNCTION SP_TRANSFERRECEIVE(TransferId int, ReceiveBy int DEFAULT NULL)
+RETURNS void AS $$
+    SELECT SP_TRANSFERCLOSE(TransferId, ReceiveBy, true);
+$$ LANGUAGE sql;
+
+CREATE OR REPLACE FUNCTION SP_TRANSFERDECLINE(TransferId int, ReceiveBy int DEFAULT NULL)
+RETURNS void AS $$
+    SELECT SP_TRANSFERCLOSE(TransferId, ReceiveBy, false);
+$$ LANGUAGE sql;
+
+-- OutletTransfer: remove one line of a pending chalan; its quantity goes back into the sender's stock
+CREATE OR REPLACE FUNCTION SP_TRANSFERREMOVE(ID int)
+RETURNS void AS $$
+#variable_conflict use_variable
+DECLARE
+    line record;
+BEGIN
+    DELETE FROM TransferDetail D USING Transfer T
+    WHERE D.ID = ID AND T.ID = D.TransferId AND T.Status = 'Pending'
+    RETURNING T.FromBranchId, D.ProductId, D.Quantity INTO line;
+    IF NOT FOUND THEN
+        RAISE EXCEPTION 'This chalan is not pending';
+    END IF;
+    UPDATE BranchStock S SET Quantity = S.Quantity + line.Quantity
+    WHERE S.BranchId = line.FromBranchId AND S.ProductId = line.ProductId;
 END $$ LANGUAGE plpgsql;

@@ -1,0 +1,309 @@
+using System;
+using System.Data;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Data.SqlClient;
+
+namespace IXRARIO.WEB.Form.Outlet
+{
+    public partial class OutletTransfer : Page
+    {
+        SqlConnection myCon;
+        SqlCommand cm;
+        SqlTransaction tnx;
+
+        // the chalan lines: ID (product), ProductName, CPU, Quantity, TotalPrice
+        DataTable Lines
+        {
+            get
+            {
+                if (ViewState["Lines"] == null)
+                {
+                    DataTable dt = new DataTable();
+                    dt.Columns.Add("ID", typeof(int));
+                    dt.Columns.Add("ProductName", typeof(string));
+                    dt.Columns.Add("CPU", typeof(decimal));
+                    dt.Columns.Add("Quantity", typeof(int));
+                    dt.Columns.Add("TotalPrice", typeof(decimal));
+                    ViewState["Lines"] = dt;
+                }
+                return (DataTable)ViewState["Lines"];
+            }
+        }
+
+        // the signed-in user's branch
+        int UserBranchId()
+        {
+            DataTable dt = SQLProcedure.getDataTable("SP_USERBRANCH",
+                new SqlParameter("@UserId", SqlDbType.Int) { Value = Session["UserType"] });
+            return (int)dt.Rows[0]["BranchId"];
+        }
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack)
+            {
+                ddlBranchlist.DataSource = SQLProcedure.getDataTable("SP_BRANCHLIST",
+                    new SqlParameter("@ExceptBranchId", SqlDbType.Int) { Value = UserBranchId() });
+                ddlBranchlist.DataTextField = "BranchName";
+                ddlBranchlist.DataValueField = "ID";
+                ddlBranchlist.DataBind();
+                txtDate.Text = DateTime.Now.ToString("yyyy-MM-dd");
+                ReceiveList();
+            }
+        }
+        protected void btnSearch_ServerClick(object sender, EventArgs e)
+        {
+            DataTable dt = SQLProcedure.getDataTable("SP_PRODUCTSTOCK",
+                new SqlParameter("@Search", SqlDbType.VarChar, 50) { Value = txtSearch.Text.Trim() },
+                new SqlParameter("@BranchId", SqlDbType.Int) { Value = UserBranchId() });
+            ClearProduct();
+            if (dt.Rows.Count < 1)
+            {
+                ShowMessage("Product information not found", msgType.Error);
+                return;
+            }
+            DataRow dr = dt.Rows[0];
+            hfProductId.Value = dr["ProductId"].ToString();
+            txtProductName.Text = dr["ProductName"].ToString();
+            txtBrandName.Text = dr["Brand"].ToString();
+            txtGroupName.Text = dr["GroupName"].ToString();
+            txtModelNo.Text = dr["ModelNo"].ToString();
+            txtBarCode.Text = dr["ProductCode"].ToString();
+            txtStockQty.Text = dr["StockQty"].ToString();
+            txtCostPrice.Text = string.Format("{0:0.00}", dr["CPU"]);
+        }
+        protected void btnAdd_Click(object sender, EventArgs e)
+        {
+            int quantity;
+            if (hfProductId.Value == "")
+            {
+                ShowMessage("Please find a product", msgType.Warning);
+                txtSearch.Focus();
+                return;
+            }
+            if (!int.TryParse(txtDeliveryQty.Text.Trim(), out quantity))
+            {
+                ShowMessage("Please enter delivery quantity", msgType.Warning);
+                txtDeliveryQty.Focus();
+                return;
+            }
+            if (quantity <= 0)
+            {
+                ShowMessage("Delivery quantity must be above zero", msgType.Warning);
+                txtDeliveryQty.Focus();
+                return;
+            }
+            DataTable dt = Lines;
+            DataRow[] listed = dt.Select("ID = " + int.Parse(hfProductId.Value));
+            int total = quantity + (listed.Length > 0 ? (int)listed[0]["Quantity"] : 0);
+            if (total > int.Parse(txtStockQty.Text))
+            {
+                ShowMessage("Delivery quantity is above stock", msgType.Warning);
+                txtDeliveryQty.Focus();
+                return;
+            }
+            DataRow dr = listed.Length > 0 ? listed[0] : dt.NewRow();
+            dr["ID"] = int.Parse(hfProductId.Value);
+            dr["ProductName"] = txtProductName.Text;
+            dr["CPU"] = decimal.Parse(txtCostPrice.Text);
+            dr["Quantity"] = total;
+            dr["TotalPrice"] = total * decimal.Parse(txtCostPrice.Text);
+            if (listed.Length == 0)
+            {
+                dt.Rows.Add(dr);
+            }
+            BindList();
+            ClearProduct();
+        }
+        protected void btnRefresh_Click(object sender, EventArgs e)
+        {
+            ClearProduct();
+        }
+        protected void btnDelete_Click(object sender, ImageClickEventArgs e)
+        {
+            GridViewRow gvr = (GridViewRow)(((ImageButton)sender).NamingContainer);
+            Label lblID = (Label)gvr.FindControl("lblID");
+            foreach (DataRow dr in Lines.Select("ID = " + int.Parse(lblID.Text)))
+            {
+                Lines.Rows.Remove(dr);
+            }
+            BindList();
+        }
+        protected void gvList_PageIndexChanging(object sender, GridViewPageEventArgs e)
+        {
+            gvList.PageIndex = e.NewPageIndex;
+            BindList();
+        }
+        protected void btnSave_Click(object sender, EventArgs e)
+        {
+            if (Lines.Rows.Count < 1)
+            {
+                ShowMessage("Please add at least one product", msgType.Warning);
+                return;
+            }
+            if (txtDate.Text.Trim() == "")
+            {
+                ShowMessage("Please enter transfer date", msgType.Warning);
+                txtDate.Focus();
+                return;
+            }
+
+            myCon = new SqlConnection(SQLProcedure.connection);
+            if (myCon.State == ConnectionState.Closed)
+            {
+                myCon.Open();
+            }
+
+            tnx = myCon.BeginTransaction();
+            try
+            {
+                cm = new SqlCommand("SP_TRANSFER", myCon, tnx);
+                cm.CommandType = CommandType.StoredProcedure;
+                cm.Parameters.Add("@TransferDate", SqlDbType.Date).Value = txtDate.Text.Trim();
+                cm.Parameters.Add("@FromBranchId", SqlDbType.Int).Value = UserBranchId();
+                cm.Parameters.Add("@ToBranchId", SqlDbType.Int).Value = ddlBranchlist.SelectedValue;
+                cm.Parameters.Add("@Narration", SqlDbType.VarChar, 400).Value = txtNarration.Text.Trim();
+                cm.Parameters.Add("@CreateBy", SqlDbType.Int).Value = Session["UserType"];
+                int transferId = Convert.ToInt32(cm.ExecuteScalar());
+
+                foreach (DataRow dr in Lines.Rows)
+                {
+                    cm = new SqlCommand("SP_TRANSFERDETAIL", myCon, tnx);
+                    cm.CommandType = CommandType.StoredProcedure;
+                    cm.Parameters.Add("@TransferId", SqlDbType.Int).Value = transferId;
+                    cm.Parameters.Add("@ProductId", SqlDbType.Int).Value = dr["ID"];
+                    cm.Parameters.Add("@Quantity", SqlDbType.Int).Value = dr["Quantity"];
+                    cm.Parameters.Add("@CPU", SqlDbType.Decimal, 18).Value = dr["CPU"];
+                    cm.ExecuteNonQuery();
+                }
+                tnx.Commit();
+            }
+            catch (Exception ex)
+            {
+                tnx.Rollback();
+                ShowMessage(ex.Message, msgType.Error);
+                return;
+            }
+            finally
+            {
+                myCon.Close();
+            }
+            ShowMessage("Information Save Successfully", msgType.Success);
+            Clear();
+        }
+        protected void btnClear_Click(object sender, EventArgs e)
+        {
+            Clear();
+        }
+        protected void btnRemove_Click(object sender, ImageClickEventArgs e)
+        {
+            GridViewRow gvr = (GridViewRow)(((ImageButton)sender).NamingContainer);
+            Label lblDetailID = (Label)gvr.FindControl("lblDetailID");
+            Execute("SP_TRANSFERREMOVE", "Product removed from chalan",
+                new SqlParameter("@ID", SqlDbType.Int) { Value = lblDetailID.Text });
+        }
+        protected void btnReceived_Click(object sender, ImageClickEventArgs e)
+        {
+            GridViewRow gvr = (GridViewRow)(((ImageButton)sender).NamingContainer);
+            Execute("SP_TRANSFERRECEIVE", "Chalan received successfully",
+                new SqlParameter("@TransferId", SqlDbType.Int) { Value = gvlistReceive.DataKeys[gvr.RowIndex].Value },
+                new SqlParameter("@ReceiveBy", SqlDbType.Int) { Value = Session["UserType"] });
+        }
+        protected void btnDecline_Click(object sender, ImageClickEventArgs e)
+        {
+            GridViewRow gvr = (GridViewRow)(((ImageButton)sender).NamingContainer);
+            Execute("SP_TRANSFERDECLINE", "Chalan declined",
+                new SqlParameter("@TransferId", SqlDbType.Int) { Value = gvlistReceive.DataKeys[gvr.RowIndex].Value },
+                new SqlParameter("@ReceiveBy", SqlDbType.Int) { Value = Session["UserType"] });
+        }
+        protected void gvlistReceive_PageIndexChanging(object sender, GridViewPageEventArgs e)
+        {
+            gvlistReceive.PageIndex = e.NewPageIndex;
+            ReceiveList();
+        }
+        protected void gvlistReceive_RowDataBound(object sender, GridViewRowEventArgs e)
+        {
+            if (e.Row.RowType != DataControlRowType.DataRow)
+            {
+                return;
+            }
+            GridView gvDetail = (GridView)e.Row.FindControl("gvDetail");
+            gvDetail.DataSource = SQLProcedure.getDataTable("SP_TRANSFERDETAILLIST",
+                new SqlParameter("@TransferId", SqlDbType.Int) { Value = DataBinder.Eval(e.Row.DataItem, "TRFID") });
+            gvDetail.DataBind();
+        }
+        // one procedure on a pending chalan, in a transaction; then the receive list again
+        void Execute(string procedure, string message, params SqlParameter[] parameters)
+        {
+            myCon = new SqlConnection(SQLProcedure.connection);
+            if (myCon.State == ConnectionState.Closed)
+            {
+                myCon.Open();
+            }
+
+            tnx = myCon.BeginTransaction();
+            try
+            {
+                cm = new SqlCommand(procedure, myCon, tnx);
+                cm.CommandType = CommandType.StoredProcedure;
+                cm.Parameters.AddRange(parameters);
+                cm.ExecuteNonQuery();
+                tnx.Commit();
+                ShowMessage(message, msgType.Success);
+            }
+            catch (Exception ex)
+            {
+                tnx.Rollback();
+                ShowMessage(ex.Message, msgType.Error);
+            }
+            finally
+            {
+                myCon.Close();
+            }
+            TabContainer.ActiveTabIndex = 1;
+            ReceiveList();
+        }
+        void ReceiveList()
+        {
+            DataTable dt = SQLProcedure.getDataTable("SP_TRANSFERPENDING",
+                new SqlParameter("@BranchId", SqlDbType.Int) { Value = UserBranchId() });
+            gvlistReceive.DataSource = dt;
+            gvlistReceive.DataBind();
+            lblCount.Text = "Total pending chalan : " + dt.Rows.Count.ToString("#,0");
+        }
+        void BindList()
+        {
+            DataTable dt = Lines;
+            gvList.DataSource = dt;
+            gvList.DataBind();
+            if (dt.Rows.Count > 0)
+            {
+                gvList.FooterRow.Cells[3].Text = "Total";
+                gvList.FooterRow.Cells[4].Text = dt.Compute("SUM(Quantity)", "").ToString();
+                gvList.FooterRow.Cells[5].Text = string.Format("{0:n}", dt.Compute("SUM(TotalPrice)", ""));
+            }
+        }
+        void ClearProduct()
+        {
+            hfProductId.Value = "";
+            txtProductName.Text = "";
+            txtBrandName.Text = "";
+            txtGroupName.Text = "";
+            txtModelNo.Text = "";
+            txtBarCode.Text = "";
+            txtStockQty.Text = "";
+            txtCostPrice.Text = "";
+            txtDeliveryQty.Text = "";
+        }
+        void Clear()
+        {
+            ClearProduct();
+            txtSearch.Text = "";
+            txtNarration.Text = "";
+            ViewState["Lines"] = null;
+            gvList.PageIndex = 0;
+            BindList();
+        }
+    }
+}
