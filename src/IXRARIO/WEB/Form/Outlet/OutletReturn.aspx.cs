@@ -12,20 +12,14 @@ namespace IXRARIO.WEB.Form.Outlet
         SqlCommand cm;
         SqlTransaction tnx;
 
-        // the return lines: ID (product), ProductName, CPU, Quantity, TotalPrice
+        // the return lines (ProductLines)
         DataTable Lines
         {
             get
             {
                 if (ViewState["Lines"] == null)
                 {
-                    DataTable dt = new DataTable();
-                    dt.Columns.Add("ID", typeof(int));
-                    dt.Columns.Add("ProductName", typeof(string));
-                    dt.Columns.Add("CPU", typeof(decimal));
-                    dt.Columns.Add("Quantity", typeof(int));
-                    dt.Columns.Add("TotalPrice", typeof(decimal));
-                    ViewState["Lines"] = dt;
+                    ViewState["Lines"] = ProductLines.New();
                 }
                 return (DataTable)ViewState["Lines"];
             }
@@ -84,26 +78,15 @@ namespace IXRARIO.WEB.Form.Outlet
                 txtReturnQty.Focus();
                 return;
             }
-            DataTable dt = Lines;
-            DataRow[] listed = dt.Select("ID = " + int.Parse(hfProductId.Value));
-            int total = quantity + (listed.Length > 0 ? (int)listed[0]["Quantity"] : 0);
-            if (total > int.Parse(txtStockQty.Text))
+            int productId = int.Parse(hfProductId.Value);
+            if (quantity + ProductLines.Listed(Lines, productId) > int.Parse(txtStockQty.Text))
             {
                 ShowMessage("Return quantity is above stock", msgType.Warning);
                 txtReturnQty.Focus();
                 return;
             }
-            DataRow dr = listed.Length > 0 ? listed[0] : dt.NewRow();
-            dr["ID"] = int.Parse(hfProductId.Value);
-            dr["ProductName"] = txtProductName.Text;
-            dr["CPU"] = decimal.Parse(txtCostPrice.Text);
-            dr["Quantity"] = total;
-            dr["TotalPrice"] = total * decimal.Parse(txtCostPrice.Text);
-            if (listed.Length == 0)
-            {
-                dt.Rows.Add(dr);
-            }
-            BindList();
+            ProductLines.Add(Lines, productId, txtProductName.Text, decimal.Parse(txtCostPrice.Text), quantity);
+            ProductLines.Bind(gvList, Lines);
             ClearProduct();
         }
         protected void btnRefresh_Click(object sender, EventArgs e)
@@ -114,16 +97,13 @@ namespace IXRARIO.WEB.Form.Outlet
         {
             GridViewRow gvr = (GridViewRow)(((ImageButton)sender).NamingContainer);
             Label lblID = (Label)gvr.FindControl("lblID");
-            foreach (DataRow dr in Lines.Select("ID = " + int.Parse(lblID.Text)))
-            {
-                Lines.Rows.Remove(dr);
-            }
-            BindList();
+            ProductLines.Remove(Lines, int.Parse(lblID.Text));
+            ProductLines.Bind(gvList, Lines);
         }
         protected void gvList_PageIndexChanging(object sender, GridViewPageEventArgs e)
         {
             gvList.PageIndex = e.NewPageIndex;
-            BindList();
+            ProductLines.Bind(gvList, Lines);
         }
         protected void btnSave_Click(object sender, EventArgs e)
         {
@@ -185,18 +165,6 @@ namespace IXRARIO.WEB.Form.Outlet
         {
             Clear();
         }
-        void BindList()
-        {
-            DataTable dt = Lines;
-            gvList.DataSource = dt;
-            gvList.DataBind();
-            if (dt.Rows.Count > 0)
-            {
-                gvList.FooterRow.Cells[3].Text = "Total";
-                gvList.FooterRow.Cells[4].Text = dt.Compute("SUM(Quantity)", "").ToString();
-                gvList.FooterRow.Cells[5].Text = string.Format("{0:n}", dt.Compute("SUM(TotalPrice)", ""));
-            }
-        }
         void ClearProduct()
         {
             hfProductId.Value = "";
@@ -216,7 +184,7 @@ namespace IXRARIO.WEB.Form.Outlet
             txtNarration.Text = "";
             ViewState["Lines"] = null;
             gvList.PageIndex = 0;
-            BindList();
+            ProductLines.Bind(gvList, Lines);
         }
     }
 }
