@@ -5,7 +5,11 @@ set -e
 ROOT=$(cd "$(dirname "$0")" && pwd)
 export PG_DATABASE=ixrario_test
 "$ROOT/start.sh" stop
-su postgres -c "psql -q -c 'DROP DATABASE IF EXISTS $PG_DATABASE'" 2>/dev/null || true
+read -r PG_VERSION PG_CLUSTER PG_PORT _ < <(pg_lsclusters -h | head -1) || true
+if [ -n "$PG_VERSION" ]; then
+    pg_ctlcluster "$PG_VERSION" "$PG_CLUSTER" status >/dev/null 2>&1 || pg_ctlcluster "$PG_VERSION" "$PG_CLUSTER" start
+    su postgres -c "psql -p $PG_PORT -q -c 'DROP DATABASE IF EXISTS $PG_DATABASE WITH (FORCE)'"
+fi
 "$ROOT/start.sh"
 trap '"$ROOT/start.sh" stop' EXIT
 PG_PORT=$(pg_lsclusters -h | head -1 | awk '{print $3}')
