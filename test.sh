@@ -14,4 +14,5 @@ fi
 trap '"$ROOT/start.sh" stop' EXIT
 PG_PORT=$(pg_lsclusters -h | head -1 | awk '{print $3}')
 PGPASSWORD=ixrario psql -h 127.0.0.1 -p "$PG_PORT" -U ixrario -d $PG_DATABASE -q -o /dev/null -v ON_ERROR_STOP=1 -f "$ROOT/tests/seed.sql"
+export PG_CONNECTION="Host=127.0.0.1;Port=$PG_PORT;Database=$PG_DATABASE;Username=ixrario;Password=ixrario"
 dotnet test "$ROOT/tests/IXRARIO.WEB.Tests.csproj" -nologo

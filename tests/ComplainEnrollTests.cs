@@ -61,13 +61,13 @@ public class ComplainEnrollTests
         Assert.Equal("1", page.Value("txtQuantity"));
         Assert.Equal("45000.00", page.Value("txtNetPrice"));
 
-        string today = DateTime.Today.ToString("yyyy-MM-dd");
-        page.Set("txtComplainDate", today).Set("txtStartDate", today).Set("txtEndDate", today);
+        page.Set("txtComplainDate", DateTime.Today.ToString("yyyy-MM-dd"));
         await page.Click("btnSave");
         Assert.Equal("Please enter problem information", page.Message);
 
         await page.Set("txtProblem", "Not cooling").Click("btnSave");
         Assert.Equal("Information Save Successfully", page.Message);
+        Assert.Equal("Not cooling", await WebForm.Scalar("SELECT Problem FROM Complain ORDER BY ID DESC LIMIT 1"));
         Assert.Contains("Not cooling", page.Html);
         Assert.Contains(">admin<", page.Html);
         Assert.Equal("", page.Value("txtCustomerName"));
@@ -90,6 +90,17 @@ public class ComplainEnrollTests
         page.Set("txtStartDate", "2026-12-02").Set("txtEndDate", "2026-12-03");
         await page.PostBack("btnSearch");
         Assert.Contains("No Complain Found", page.Html);
+    }
+
+    [Fact]
+    public async Task ListSerialContinuesOnPage2()
+    {
+        var page = await WebForm.Open(Path);
+        page.Set("txtStartDate", "2026-11-10").Set("txtEndDate", "2026-11-10");
+        await page.PostBack("btnSearch");
+        Assert.Contains("Total complain : 11", page.Html);
+        await page.PostBack("gvList", "Page$2");
+        Assert.Matches(@">Select</th>\s*</tr><tr>\s*<td align=""center"">\s*11\s*</td>", page.Html);
     }
 
     [Fact]

@@ -41,7 +41,7 @@ public class OutletTransferTests
     public async Task PostChalanTakesSenderStock()
     {
         var page = await WebForm.Open(Path);
-        await page.Click("btnSave");
+        await page.Set("txtNarration", "Kitchen stock").Click("btnSave");
         Assert.Equal("Please add at least one product", page.Message);
 
         page.Set("ddlBranchlist", "2");
@@ -51,8 +51,9 @@ public class OutletTransferTests
         Assert.Equal("Delivery quantity is above stock", page.Message);
         await page.Set("txtDeliveryQty", "2").Click("btnAdd");
         Assert.Contains("<td>Total</td><td align=\"center\">2</td><td align=\"center\">4,200.00</td>", page.Html);
-        await page.Set("txtNarration", "Kitchen stock").Click("btnSave");
+        await page.Click("btnSave");
         Assert.Equal("Information Save Successfully", page.Message);
+        Assert.Equal("Kitchen stock", await WebForm.Scalar("SELECT Narration FROM Transfer ORDER BY ID DESC LIMIT 1"));
 
         Assert.Equal("3", await Stock(Path, "RC18"));
     }

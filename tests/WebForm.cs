@@ -1,5 +1,6 @@
 using System.Net;
 using System.Text.RegularExpressions;
+using Npgsql;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -81,8 +82,9 @@ public class WebForm
         return Post(new Dictionary<string, string> { [name + ".x"] = "1", [name + ".y"] = "1" });
     }
 
-    // an HTML button or other control that posts back through __doPostBack
-    public Task PostBack(string id) => Post(new Dictionary<string, string> { ["__EVENTTARGET"] = Name(id) });
+    // an HTML button or other control that posts back through __doPostBack (a grid's pager with "Page$2")
+    public Task PostBack(string id, string argument = "") =>
+        Post(new Dictionary<string, string> { ["__EVENTTARGET"] = Name(id), ["__EVENTARGUMENT"] = argument });
 
     async Task Post(Dictionary<string, string> extra)
     {
@@ -102,5 +104,13 @@ public class WebForm
             var m = Regex.Match(Html, @"ShowMessage\('((?:[^'\\]|\\.)*)','\w+'\)");
             return m.Success ? Regex.Unescape(m.Groups[1].Value) : null;
         }
+    }
+
+    // one value read from the site's database (test.sh sets PG_CONNECTION)
+    public static async Task<object> Scalar(string sql)
+    {
+        await using var db = new NpgsqlConnection(Environment.GetEnvironmentVariable("PG_CONNECTION"));
+        await db.OpenAsync();
+        return await new NpgsqlCommand(sql, db).ExecuteScalarAsync();
     }
 }

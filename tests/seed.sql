@@ -14,6 +14,8 @@ INSERT INTO Complain (ComplainNo, ComplainDate, CustomerId, BranchId, Invoice, I
     SaleQty, Price, Status, Problem, Solution, CreateBy) VALUES
     ('55500001', '01-12-2026', 1, 2, 'INV-1001', '20-11-2026', 'Voltage Stabilizer', 'VS1000', 1, 2500, '0', 'No output', '', 1),
     ('55500002', '01-12-2026', 2, 3, 'INV-1002', '25-11-2026', 'Walton Television', 'W32D', 1, 12000, '1', 'No picture', '', 1);
+INSERT INTO Complain (ComplainNo, ComplainDate, CustomerId, BranchId, Status, Problem, CreateBy)
+    SELECT '555101' || lpad(n::text, 2, '0'), '10-11-2026', 2, 3, '1', 'No sound', 1 FROM generate_series(1, 11) n;
 INSERT INTO SalesInvoice (ID, InvoiceNo, InvoiceDate, CustomerId, BranchId, BillAmount, PaidAmount) VALUES
     (3, 'INV-1003', '28-11-2026', 2, 2, 30000, 6000),
     (4, 'INV-1004', '29-11-2026', 1, 3, 24000, 4000),

@@ -435,9 +435,9 @@ namespace ASP {
             // cast fails if this literal is moved outside a data-bound row.
             System.Web.UI.DataBoundLiteralControl Target = ((System.Web.UI.DataBoundLiteralControl)(sender));
             System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            // DataItemIndex is zero-based and spans all pages, so the serial number keeps counting
-            // across pages. With page size 10, the first row of page 2 shows 11.
-            Target.SetDataBoundString(0, System.Convert.ToString(Container.DataItemIndex + 1, System.Globalization.CultureInfo.CurrentCulture));
+            // DisplayIndex is zero-based within the page; with the rows of the earlier pages added, the
+            // serial number keeps counting across pages. With page size 10, the first row of page 2 shows 11.
+            Target.SetDataBoundString(0, System.Convert.ToString(this.gvList.PageIndex * this.gvList.PageSize + Container.DisplayIndex + 1, System.Globalization.CultureInfo.CurrentCulture));
         }
 
         /// <summary>

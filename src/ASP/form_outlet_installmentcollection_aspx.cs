@@ -669,7 +669,7 @@ namespace ASP {
             System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             // The serial is 1-based and continues across pages: page 3, row 1 shows 21 when the
             // page size is 10.
-            @__ctrl.SetDataBoundString(0, System.Convert.ToString(Container.DataItemIndex + 1, System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(0, System.Convert.ToString(this.gvList.PageIndex * this.gvList.PageSize + Container.DisplayIndex + 1, System.Globalization.CultureInfo.CurrentCulture));
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]

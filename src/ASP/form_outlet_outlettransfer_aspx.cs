@@ -647,10 +647,10 @@ namespace ASP {
             System.Web.UI.IDataItemContainer Container;
             System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
-            // DataItemIndex is zero based and counts across all pages. The first row on page 2
-            // with a page size of 10 has index 10 and shows 11. An empty grid binds no rows, so
-            // nothing is shown.
-            target.SetDataBoundString(0, System.Convert.ToString(Container.DataItemIndex + 1, System.Globalization.CultureInfo.CurrentCulture));
+            // DisplayIndex is zero based within the page; the rows of the earlier pages come first.
+            // The first row on page 2 with a page size of 10 shows 11. An empty grid binds no rows,
+            // so nothing is shown.
+            target.SetDataBoundString(0, System.Convert.ToString(this.gvList.PageIndex * this.gvList.PageSize + Container.DisplayIndex + 1, System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

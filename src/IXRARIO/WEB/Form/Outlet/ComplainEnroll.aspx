@@ -54,7 +54,7 @@
                     <Columns>
                         <asp:TemplateField HeaderText="SL" ItemStyle-HorizontalAlign="Center">
                             <ItemTemplate>
-                                <%# Container.DataItemIndex + 1 %>
+                                <%# gvInvoice.PageIndex * gvInvoice.PageSize + Container.DisplayIndex + 1 %>
                             </ItemTemplate>
                         </asp:TemplateField>
                         <asp:TemplateField HeaderText="Product Detail" ItemStyle-HorizontalAlign="Center">
@@ -105,7 +105,7 @@
                     <Columns>
                         <asp:TemplateField HeaderText="SL" ItemStyle-HorizontalAlign="Center">
                             <ItemTemplate>
-                                <%# Container.DataItemIndex + 1 %>
+                                <%# gvList.PageIndex * gvList.PageSize + Container.DisplayIndex + 1 %>
                             </ItemTemplate>
                         </asp:TemplateField>
                         <asp:TemplateField Visible="false">

@@ -27,6 +27,15 @@ namespace IXRARIO.WEB.Form.Outlet
         SqlTransaction tnx;
 
         string active = "Y";
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack)
+            {
+                txtStartDate.Text = DateTime.Now.ToString("yyyy-MM-dd");
+                txtEndDate.Text = DateTime.Now.ToString("yyyy-MM-dd");
+                List();
+            }
+        }
         protected void btnRefresh_Click(object sender, EventArgs e)
         {
             Response.Redirect("ComplainEnroll.aspx");

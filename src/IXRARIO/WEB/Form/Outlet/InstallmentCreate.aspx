@@ -92,7 +92,7 @@
                                         <Columns>
                                             <asp:TemplateField HeaderText="SL" ItemStyle-HorizontalAlign="Center">
                                                 <ItemTemplate>
-                                                    <%# Container.DataItemIndex + 1 %>
+                                                    <%# gvList.PageIndex * gvList.PageSize + Container.DisplayIndex + 1 %>
                                                 </ItemTemplate>
                                             </asp:TemplateField>
                                             <asp:TemplateField Visible="false">
