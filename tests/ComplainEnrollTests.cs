@@ -61,8 +61,12 @@ public class ComplainEnrollTests
         Assert.Equal("1", page.Value("txtQuantity"));
         Assert.Equal("45000.00", page.Value("txtNetPrice"));
 
-        page.Set("txtComplainDate", DateTime.Today.ToString("yyyy-MM-dd"));
+        string today = DateTime.Today.ToString("yyyy-MM-dd");
+        page.Set("txtComplainDate", today).Set("txtInvoiceDate", DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"));
         await page.Click("btnSave");
+        Assert.Equal("Chech future date", page.Message);
+
+        await page.Set("txtInvoiceDate", today).Click("btnSave");
         Assert.Equal("Please enter problem information", page.Message);
 
         await page.Set("txtProblem", "Not cooling").Click("btnSave");
@@ -113,6 +117,7 @@ public class ComplainEnrollTests
         Assert.True(page.Has("btnUpdate"));
         Assert.False(page.Has("btnSave"));
         Assert.Equal("Voltage Stabilizer", page.Value("txtProductName"));
+        Assert.Equal("Fuse replaced", page.Value("txtSolution"));
 
         await page.Set("txtProblem", "Output relay burnt").Set("txtSolution", "Relay replaced").Click("btnUpdate");
         Assert.Equal("Information Update Successfully", page.Message);

@@ -12,7 +12,7 @@ INSERT INTO SalesInvoiceDetail (InvoiceId, ProductName, ModelNo, SaleQty, Price)
     (2, 'Walton Television', 'W32D', 1, 12000);
 INSERT INTO Complain (ComplainNo, ComplainDate, CustomerId, BranchId, Invoice, InvoiceDate, ProductName, ModelNo,
     SaleQty, Price, Status, Problem, Solution, CreateBy) VALUES
-    ('55500001', '01-12-2026', 1, 2, 'INV-1001', '20-11-2026', 'Voltage Stabilizer', 'VS1000', 1, 2500, '0', 'No output', '', 1),
+    ('55500001', '01-12-2026', 1, 2, 'INV-1001', '20-11-2026', 'Voltage Stabilizer', 'VS1000', 1, 2500, '0', 'No output', 'Fuse replaced', 1),
     ('55500002', '01-12-2026', 2, 3, 'INV-1002', '25-11-2026', 'Walton Television', 'W32D', 1, 12000, '1', 'No picture', '', 1);
 INSERT INTO Complain (ComplainNo, ComplainDate, CustomerId, BranchId, Status, Problem, CreateBy)
     SELECT '555101' || lpad(n::text, 2, '0'), '10-11-2026', 2, 3, '1', 'No sound', 1 FROM generate_series(1, 11) n;

@@ -45,7 +45,8 @@ namespace IXRARIO.WEB.Form.Outlet
             string sql = " Where C.Mobile='" + txtMobile.Text.Trim().Replace("'", "''") + "'";
             if (txtMobile.Text.Trim()=="")
             {
-             sql="";
+             ShowMessage("Please enter customer mobile", msgType.Warning);
+             return;
             }
 
             DataTable dtCustomer = new DataTable();
@@ -138,6 +139,7 @@ namespace IXRARIO.WEB.Form.Outlet
                 txtProductName.Text = HttpUtility.HtmlDecode(lblProductDetail.Text);
                 txtProductModel.Text = ProductModel;
                 txtQuantity.Text = SaleID;
+                txtSolution.Text = Solution;
             txtNetPrice.Text = lblPrice.Text;
                 btnUpdate.Visible = true;
                 btnSave.Visible = false;
@@ -250,7 +252,7 @@ namespace IXRARIO.WEB.Form.Outlet
                 return;
             }
 
-            if (DateTime.Parse(txtInvoiceDate.Text).ToString("dd-MM-yyyy")==DateTime.Now.ToString("dd-MM-yyyy"))
+            if (DateTime.Parse(txtInvoiceDate.Text).Date > DateTime.Now.Date)
             {
                 ShowMessage("Chech future date", msgType.Warning);
                 txtInvoiceDate.Focus();
@@ -365,7 +367,7 @@ namespace IXRARIO.WEB.Form.Outlet
             gvList.DataSource = dt;
             gvList.DataBind();
 
-            lblCount.Text = "Total complain : " + dt.Rows.Count.ToString("#,#");
+            lblCount.Text = "Total complain : " + dt.Rows.Count.ToString("#,0");
         }
         void SelectList()
         {
@@ -393,11 +395,14 @@ namespace IXRARIO.WEB.Form.Outlet
             txtNetPrice.Text = "";
             txtProblem.Text = "";
             txtRemarks.Text = "";
+            txtSolution.Text = "";
             ddlStatus.SelectedValue = "0";
             ddlStatus.Enabled = true;
             txtComplainDate.Text = "";
             txtProductName.Enabled = true;
             txtProductModel.Enabled=true;
+            txtQuantity.Enabled = true;
+            txtNetPrice.Enabled = true;
             btnSave.Visible = true;
             
             btnUpdate.Visible = false;
